@@ -128,8 +128,8 @@ namespace RENRILIA.OA.Common.Data
         
         #region Methods
 		/// <summary>
-		/// Columns are added in ordinal order. Apart from CreateTime (DateTime) and one byte[]
-		/// column, every column is a string.
+		/// Columns are added in ordinal order. Apart from CreateTime (DateTime), every
+		/// column is a string.
 		/// </summary>
 		private void BuildDataTables()
         {
@@ -152,7 +152,7 @@ namespace RENRILIA.OA.Common.Data
 			// requires parsing them first.
 			columns.Add(  YOUXIAOTIME_FIELD, typeof(string));
 			
-			columns.Add(  ZHENGJIANATTRIBUTEID_FIELD, typeof(byte[]));
+			columns.Add(  ZHENGJIANATTRIBUTEID_FIELD, typeof(string));
 			
 			columns.Add(  ZHENGJIANFILETYPEID_FIELD, typeof(string));
 			

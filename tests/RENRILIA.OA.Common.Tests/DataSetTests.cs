@@ -101,5 +101,16 @@ namespace RENRILIA.OA.Common.Tests
             Assert.Throws<ArgumentException>(() => row[EmployeeData.HIRETIME_FIELD] = "not a date");
             Assert.Equal(hired, row[EmployeeData.HIRETIME_FIELD]);
         }
+
+        [Fact]
+        public void CertificateAttributeIdHoldsTextIdsAndFindsThem()
+        {
+            DataTable table = new ZhengJianFileMngData().Tables[ZhengJianFileMngData.ZHENGJIANFILEMNG_TABLE];
+            DataRow row = table.NewRow();
+            row[ZhengJianFileMngData.ZHENGJIANATTRIBUTEID_FIELD] = "ATTR-01";
+            table.Rows.Add(row);
+
+            Assert.Same(row, Assert.Single(table.Select(ZhengJianFileMngData.ZHENGJIANATTRIBUTEID_FIELD + " = 'ATTR-01'")));
+        }
     }
 }
