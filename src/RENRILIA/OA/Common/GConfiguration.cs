@@ -13,10 +13,10 @@ namespace RENRILIA.OA.Common
                 // Reads the "ConnectionStringOA" entry on every access. If that entry is missing,
                 // the indexer returns null and reading .ConnectionString throws
                 // NullReferenceException.
-                return ConfigurationManager.ConnectionStrings[connectonStringKey].ConnectionString;
+                return ConfigurationManager.ConnectionStrings[connectionStringKey].ConnectionString;
             }
         }
 
-        private static string connectonStringKey = "ConnectionStringOA";
+        private static string connectionStringKey = "ConnectionStringOA";
     }
 }
